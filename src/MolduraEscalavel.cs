@@ -22,8 +22,6 @@ public class MolduraEscalavel : MonoBehaviour
 	void Start () {}
 	
 	void Awake () {
-		// The frame stays invisible unless Animate runs, so with playOnAwake off it never appears.
-		alpha = 0;
 		if(playOnAwake) StartCoroutine(Animate());
 	}
 	
