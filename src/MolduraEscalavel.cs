@@ -54,7 +54,7 @@ public class MolduraEscalavel : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// s runs from 0 toward 1 over time seconds; with time zero or less the loop never runs and
+	/// s runs from 0 to 1 over time seconds; with time zero or less the loop never runs and
 	/// alpha stays 1.
 	/// </summary>
 	IEnumerator Animate () {
@@ -67,6 +67,7 @@ public class MolduraEscalavel : MonoBehaviour
 			yield return null;
 			counter += Time.deltaTime;
 		}
+		if(time > 0) alpha = animateAlpha?fadeCurve.Evaluate(1):1;
 	}
 	
 
