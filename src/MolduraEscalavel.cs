@@ -49,8 +49,7 @@ public class MolduraEscalavel : MonoBehaviour
 		width = width*Screen.width/customWidth;//escaler em x
 		height= height*Screen.height/customHeight;//escaler em y
 		
-		Rect customRect = new Rect(x ,y ,width,height);
-		return customRect;
+		return new Rect(x ,y ,width,height);
 	}
 	
 	/// <summary>
