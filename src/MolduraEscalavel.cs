@@ -6,7 +6,7 @@ public class MolduraEscalavel : MonoBehaviour
 	{
 	
 	public AnimationCurve fadeCurve;
-	public UnityEngine.Texture moldura;
+	public Texture moldura;
 
 	private float customHeight=600;
 	private float customWidth=900;
